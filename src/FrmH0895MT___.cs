@@ -1,24 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using clsCommDB;
-using clsTENPO;
-using clsBUMON;
-using clsTANTO;
-using clsSYSTM;
-using clsMAKER;
-using clsCLASS;
-using clsHINBAN;
-using clsSNAME;
-using clsSIIRE;
-using clsSYOHN;
-using clsTAXMF;
-using clsREGMF;
-using clsKMF;
-using clsMIXMT;
-using cls共通処理;
-using cntHaedPanel86;
-using cntHaedPanel;
-using Oracle.DataAccess.Client;
 using System.Windows.Forms;
 
 

@@ -5,11 +5,8 @@ namespace H0895MT
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
     using System.Text;
-    using GrapeCity.ActiveReports.Export.Pdf;
-    using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Viewer.Win;
+	using System.IO;
 
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class FrmH0895MT_変更 : System.Windows.Forms.Form
 	{
         System.ComponentModel.IContainer components;
@@ -40,6 +37,104 @@ namespace H0895MT
 		/// Holds one pressed flag per function key slot; indexes must stay within 0 to 24.
 		/// </summary>
 		bool[] Fkey = new bool[25];
+
+		/// <summary>
+		/// Reads the definition file, where it exists, and shows it in the controls; otherwise the
+		/// form opens empty.
+		/// </summary>
+		private void FrmH0895MT_変更_Load(object sender, EventArgs e)
+		{
+			string path = Application.StartupPath + mstr画面定義_File;
+			if (File.Exists(path))
+			{
+				using (StreamReader reader = new StreamReader(path, Shift_JIS))
+				{
+					mXml画面定義 = (XmlData)serializer.Deserialize(reader);
+				}
+			}
+			txtName.Text = mXml画面定義.Name;
+			ChkHeder.Checked = mXml画面定義.Heder;
+			ChkSyobetu.Checked = mXml画面定義.Syobetu;
+			txtSyubetu_Nm.Text = mXml画面定義.Syubetu_Nm;
+			for (int i = 1; i <= 80; i++)
+			{
+				XmlData.Column column = mXml画面定義.Columns[i - 1];
+				列("TxtC", i).Text = column.Text;
+				((CheckBox)列("ChkT", i)).Checked = column.T;
+				((CheckBox)列("ChkM", i)).Checked = column.M;
+			}
+		}
+
+		private void FrmH0895MT_変更_Shown(object sender, EventArgs e)
+		{
+			txtName.Focus();
+		}
+
+		private void FrmH0895MT_変更_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
+			{
+				Fkey[e.KeyCode - Keys.F1 + 1] = true;
+			}
+		}
+
+		/// <summary>
+		/// A function key acts on its KeyUp only when its KeyDown came to this form: F9 saves,
+		/// F12 closes.
+		/// </summary>
+		private void FrmH0895MT_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || !Fkey[e.KeyCode - Keys.F1 + 1])
+			{
+				return;
+			}
+			Fkey[e.KeyCode - Keys.F1 + 1] = false;
+			switch (e.KeyCode)
+			{
+				case Keys.F9:
+					画面定義_保存();
+					break;
+				case Keys.F12:
+					this.Close();
+					break;
+			}
+		}
+
+		private void ChkSyobetu_CheckedChanged(object sender, EventArgs e)
+		{
+			txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+		}
+
+		/// <summary>
+		/// Puts the controls into mXml画面定義 and writes it in Shift_JIS to the definition file,
+		/// making its folder where it is missing.
+		/// </summary>
+		private void 画面定義_保存()
+		{
+			mXml画面定義.Name = txtName.Text;
+			mXml画面定義.Heder = ChkHeder.Checked;
+			mXml画面定義.Syobetu = ChkSyobetu.Checked;
+			mXml画面定義.Syubetu_Nm = txtSyubetu_Nm.Text;
+			for (int i = 1; i <= 80; i++)
+			{
+				XmlData.Column column = mXml画面定義.Columns[i - 1];
+				column.Text = 列("TxtC", i).Text;
+				column.T = ((CheckBox)列("ChkT", i)).Checked;
+				column.M = ((CheckBox)列("ChkM", i)).Checked;
+			}
+			string path = Application.StartupPath + mstr画面定義_File;
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			using (StreamWriter writer = new StreamWriter(path, false, Shift_JIS))
+			{
+				serializer.Serialize(writer, mXml画面定義);
+			}
+		}
+
+		/// <summary>The control of a numbered column, found by its name, such as TxtC01.</summary>
+		private Control 列(string name, int number)
+		{
+			return this.Controls.Find(name + number.ToString("00"), true)[0];
+		}
 
         /// <summary>
         /// リソースを解放します。

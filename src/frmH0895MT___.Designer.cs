@@ -1,6 +1,7 @@
 #pragma warning disable 109
 using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -923,6 +924,102 @@ namespace H0895MT
 			set {
 				_ChkM63 = value;
 			}
+		}
+		private System.Windows.Forms.CheckBox _ChkSyobetu;
+		private System.Windows.Forms.CheckBox _ChkT22, _ChkM22;
+		private System.Windows.Forms.CheckBox _ChkT23, _ChkM23;
+		private System.Windows.Forms.CheckBox _ChkT24, _ChkM24;
+		private System.Windows.Forms.CheckBox _ChkT25, _ChkM25;
+		private System.Windows.Forms.CheckBox _ChkT26, _ChkM26;
+		private System.Windows.Forms.CheckBox _ChkT42, _ChkM42;
+		private System.Windows.Forms.CheckBox _ChkT43, _ChkM43;
+		private System.Windows.Forms.CheckBox _ChkT44, _ChkM44;
+		private System.Windows.Forms.CheckBox _ChkT45, _ChkM45;
+		private System.Windows.Forms.CheckBox _ChkT46, _ChkM46;
+		private System.Windows.Forms.CheckBox _ChkT47, _ChkM47;
+		private System.Windows.Forms.CheckBox _ChkT48, _ChkM48;
+		private System.Windows.Forms.CheckBox _ChkT49, _ChkM49;
+		private System.Windows.Forms.CheckBox _ChkT50, _ChkM50;
+		private System.Windows.Forms.CheckBox _ChkT51, _ChkM51;
+		private System.Windows.Forms.CheckBox _ChkT52, _ChkM52;
+		private System.Windows.Forms.CheckBox _ChkT53, _ChkM53;
+		private System.Windows.Forms.CheckBox _ChkT54, _ChkM54;
+		private System.Windows.Forms.CheckBox _ChkT55, _ChkM55;
+		private System.Windows.Forms.CheckBox _ChkT56, _ChkM56;
+		private System.Windows.Forms.CheckBox _ChkT57, _ChkM57;
+		private System.Windows.Forms.CheckBox _ChkT58, _ChkM58;
+		private System.Windows.Forms.CheckBox _ChkT59, _ChkM59;
+		private System.Windows.Forms.CheckBox _ChkT60, _ChkM60;
+		private System.Windows.Forms.CheckBox _ChkM63;
+		private System.Windows.Forms.CheckBox _ChkT64, _ChkM64;
+		private System.Windows.Forms.CheckBox _ChkT65, _ChkM65;
+		private System.Windows.Forms.CheckBox _ChkT66, _ChkM66;
+		private System.Windows.Forms.CheckBox _ChkT67, _ChkM67;
+		private System.Windows.Forms.CheckBox _ChkT68, _ChkM68;
+		private System.Windows.Forms.CheckBox _ChkT69, _ChkM69;
+		private System.Windows.Forms.CheckBox _ChkT70, _ChkM70;
+		private System.Windows.Forms.CheckBox _ChkT71, _ChkM71;
+		private System.Windows.Forms.CheckBox _ChkT72, _ChkM72;
+		private System.Windows.Forms.CheckBox _ChkT73, _ChkM73;
+		private System.Windows.Forms.CheckBox _ChkT74, _ChkM74;
+		private System.Windows.Forms.CheckBox _ChkT75, _ChkM75;
+		private System.Windows.Forms.CheckBox _ChkT76, _ChkM76;
+		private System.Windows.Forms.CheckBox _ChkT77, _ChkM77;
+		private System.Windows.Forms.CheckBox _ChkT78, _ChkM78;
+		private System.Windows.Forms.CheckBox _ChkT79, _ChkM79;
+		private System.Windows.Forms.CheckBox _ChkT80, _ChkM80;
+
+		/// <summary>
+		/// Creates the form's controls: the name, header, type and type-name fields, then the 80
+		/// numbered rows, each a number, a TxtCnn and two check boxes ChkTnn and ChkMnn.
+		/// </summary>
+		[DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			AddControl(new System.Windows.Forms.Label(), "Label3", "名称", 12, 15, 45);
+			AddControl(new NnsTextBox.NnsTextBox(), "txtName", "", 60, 12, 300);
+			AddControl(new System.Windows.Forms.CheckBox(), "ChkHeder", "ヘッダー", 380, 12, 100);
+			AddControl(new System.Windows.Forms.CheckBox(), "ChkSyobetu", "種別", 12, 42, 48);
+			// The type name is enabled only while the type check box, unchecked here, is checked.
+			AddControl(new NnsTextBox.NnsTextBox(), "txtSyubetu_Nm", "", 60, 42, 300).Enabled = false;
+			for (int i = 1; i <= 80; i++)
+			{
+				string nn = i.ToString("00");
+				int x = 12 + (i - 1) / 20 * 235;
+				int y = 80 + (i - 1) % 20 * 25;
+				AddControl(new System.Windows.Forms.Label(), "LblC" + nn, nn, x, y + 3, 24);
+				AddControl(new NnsTextBox.NnsTextBox(), "TxtC" + nn, "", x + 26, y, 120);
+				AddControl(new System.Windows.Forms.CheckBox(), "ChkT" + nn, "T", x + 150, y, 38);
+				AddControl(new System.Windows.Forms.CheckBox(), "ChkM" + nn, "M", x + 190, y, 38);
+			}
+			this.Name = "FrmH0895MT_変更";
+			this.Text = "仕入CSV取込 画面定義 変更";
+			this.ClientSize = new System.Drawing.Size(952, 590);
+			this.AutoScroll = true;
+			this.KeyPreview = true;
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		/// <summary>
+		/// Places a control on the form and assigns it to the property of the same name, where
+		/// there is one, through its setter (so that ChkSyobetu wires its handler).
+		/// </summary>
+		private T AddControl<T>(T control, string name, string text, int x, int y, int width) where T : Control
+		{
+			control.Name = name;
+			control.Text = text;
+			control.Location = new System.Drawing.Point(x, y);
+			control.Size = new System.Drawing.Size(width, 20);
+			control.TabIndex = this.Controls.Count;
+			this.Controls.Add(control);
+			PropertyInfo property = typeof(FrmH0895MT_変更).GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic);
+			if (property != null)
+			{
+				property.SetValue(this, control);
+			}
+			return control;
 		}
 	}
 }
