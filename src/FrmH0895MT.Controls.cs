@@ -1,8 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
-
-
 namespace H0895MT
 {
     public partial class FrmH0895MT_変更 : System.Windows.Forms.Form

@@ -1,4 +1,3 @@
-#pragma warning disable 109
 using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
 using System.Reflection;
@@ -1023,4 +1022,3 @@ namespace H0895MT
 		}
 	}
 }
-#pragma warning restore 109

@@ -1,10 +1,8 @@
 namespace H0895MT
 {
-	using Microsoft.VisualBasic;
 	using System;
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
-    using System.Text;
 	using System.IO;
 
 	public partial class FrmH0895MT_変更 : System.Windows.Forms.Form
