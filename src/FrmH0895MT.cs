@@ -16,7 +16,7 @@ namespace H0895MT
             this.Load += new System.EventHandler(this.FrmH0895MT_変更_Load);
             this.Shown += new System.EventHandler(this.FrmH0895MT_変更_Shown);
             this.KeyDown += new KeyEventHandler(FrmH0895MT_変更_KeyDown);
-            this.KeyUp += new KeyEventHandler(this.FrmH0895MT_KeyUp);
+            this.KeyUp += new KeyEventHandler(this.FrmH0895MT_変更_KeyUp);
 
 			InitializeComponent();
 		}
@@ -80,7 +80,7 @@ namespace H0895MT
 		/// A function key acts on its KeyUp only when its KeyDown came to this form: F9 saves,
 		/// F12 closes.
 		/// </summary>
-		private void FrmH0895MT_KeyUp(object sender, KeyEventArgs e)
+		private void FrmH0895MT_変更_KeyUp(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || !Fkey[e.KeyCode - Keys.F1 + 1])
 			{
