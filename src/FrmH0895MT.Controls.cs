@@ -4,7 +4,7 @@ namespace H0895MT
     {
         /// <summary>
         /// These members are virtual properties, so a derived form can override them, and any
-        /// override of ChkSyobetu replaces the handler wiring above.
+        /// override of ChkSyobetu replaces the handler wiring in its setter below.
         /// </summary>
         internal virtual System.Windows.Forms.CheckBox ChkT63 { get; set; }
 
